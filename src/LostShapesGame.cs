@@ -7,6 +7,8 @@ namespace LostShapes
     class LostShapesGame
     {
         private List<Image> shapes = new List<Image>();
+        // One generator for every draw: generators made within the same clock tick share a seed.
+        private Random random = new Random();
 
         public LostShapesGame()
         {
@@ -29,7 +31,7 @@ namespace LostShapes
         {
             Image shapeToFind = null;
 
-            Random rnd = new Random();
+            Random rnd = random;
             // Next(0,3) yields 0 to 2, so only the first three list entries are ever picked, even
             // after newGame has appended more.
             int num = rnd.Next(0,3);
@@ -44,9 +46,9 @@ namespace LostShapes
         {
             List<Image> shapesList = new List<Image>();
 
-            Random rnd1 = new Random();
-            Random rnd2 = new Random();
-            Random rnd3 = new Random();
+            Random rnd1 = random;
+            Random rnd2 = random;
+            Random rnd3 = random;
 
             int num1 = 0;
             int num2 = 0;
