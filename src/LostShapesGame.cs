@@ -31,10 +31,9 @@ namespace LostShapes
         {
             Image shapeToFind = null;
 
-            Random rnd = random;
             // Next(0,3) yields 0 to 2, so only the first three list entries are ever picked, even
             // after newGame has appended more.
-            int num = rnd.Next(0,3);
+            int num = random.Next(0,3);
             shapeToFind = shapes[num];
             return shapeToFind;
         }
@@ -46,36 +45,32 @@ namespace LostShapes
         {
             List<Image> shapesList = new List<Image>();
 
-            Random rnd1 = random;
-            Random rnd2 = random;
-            Random rnd3 = random;
-
             int num1 = 0;
             int num2 = 0;
             int num3 = 0;
 
-            num1 = rnd1.Next(0, 3);
+            num1 = random.Next(0, 3);
             shapesList.Add(shapes[num1]);
 
-            num2 = rnd2.Next(0, 3);
+            num2 = random.Next(0, 3);
             // Redraws until num2 differs from num1, so the second option never repeats the first.
             if (num2 == num1)
             {
                 while (num1 == num2)
                 {
-                    num2 = rnd2.Next(0, 3);
+                    num2 = random.Next(0, 3);
                 }
             }
             shapesList.Add(shapes[num2]);
 
-            num3 = rnd3.Next(0, 3);
+            num3 = random.Next(0, 3);
             // Only one index is left unused here, so this loop runs until it draws that value, and
             // the returned list is then always a permutation of all three shapes.
             if (num3 == num2 || num3 == num1)
             {
                 while (num3 == num2 || num3 == num1)
                 {
-                    num3 = rnd3.Next(0, 3);
+                    num3 = random.Next(0, 3);
                 }
             }
             shapesList.Add(shapes[num3]);
